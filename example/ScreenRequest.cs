@@ -99,7 +99,7 @@ namespace ScreenHost
         public void Run(object hook)
         {
             this.hook = hook;
-            context = (IContext)hook;
+            context = (IContext)hook; // the hook class is the screen's context, as it implements IContext
             message = SessionManager.GetMessageObject();
             string screen = hook.GetType().Name;
             RunPass(new Hashtable { { "ILBOCode", screen }, { "LanguageId", "1" } });
