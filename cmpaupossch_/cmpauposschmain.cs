@@ -23,12 +23,10 @@ namespace cmpaupossch_
         ///</summary>
         public IControl GetControl(string sControlID)
         {
-            // default(IControl) is null, so the controller gets no control for any sControlID.
-            IControl iControl = default(IControl);
-
+            // Null means the controller gets no control for any sControlID.
             try
             {
-                return iControl;
+                return null;
             }
 
             catch (Exception ex)
@@ -51,12 +49,10 @@ namespace cmpaupossch_
         {
 
             // An empty string is returned for every link, item and instance number.
-            string strText="";
-
             try
             {
 
-                return strText;
+                return "";
             }
 
             catch (Exception ex)
@@ -86,12 +82,10 @@ namespace cmpaupossch_
         ///</summary>
         public IGlobalVariable GetVariable(string sVariable)
         {
-            // default(IGlobalVariable) is null, so every variable name resolves to no variable.
-            IGlobalVariable gloVariable = default(IGlobalVariable);
-
+            // Null means every variable name resolves to no variable.
             try
             {
-                return gloVariable;
+                return null;
             }
 
             catch (Exception ex)
@@ -134,14 +128,10 @@ namespace cmpaupossch_
         {
             // One instance is reported for every link and data item, so callers iterate exactly
             // once.
-            long lInstance = 1;
-
             try
             {
 
-                lInstance = 1; // no of instances
-
-                return lInstance;
+                return 1;
             }
 
             catch (Exception ex)
@@ -254,14 +244,10 @@ namespace cmpaupossch_
         ///</summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sTabURL;
-
             try
             {
                 // An empty URL is returned for every tab name.
-                sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -420,11 +406,9 @@ namespace cmpaupossch_
         {
             // Null means this hook supplies no control, and the runtime's own lookup result
             // stands.
-            IControl iControl = default(IControl);
-
             try
             {
-                return iControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -436,11 +420,9 @@ namespace cmpaupossch_
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl iControl = default(IControl);
-
             try
             {
-                return iControl;
+                return null;
             }
 
             catch (Exception ex)
@@ -453,11 +435,9 @@ namespace cmpaupossch_
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl iControl = default(IControl);
-
             try
             {
-                return iControl;
+                return null;
             }
 
             catch (Exception ex)
@@ -471,12 +451,10 @@ namespace cmpaupossch_
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
             // An empty string is returned whatever the link, item or instance.
-            string strText="";
-
             try
             {
 
-                return strText;
+                return "";
             }
 
             catch (Exception ex)
@@ -489,11 +467,9 @@ namespace cmpaupossch_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string strText="";
-
             try
             {
-                return strText;
+                return "";
             }
 
             catch (Exception ex)
@@ -506,11 +482,9 @@ namespace cmpaupossch_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string strText="";
-
             try
             {
-                return strText;
+                return "";
             }
 
             catch (Exception ex)
@@ -524,12 +498,10 @@ namespace cmpaupossch_
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             // One instance is reported regardless of sLinkID or sDataItemName.
-            long lInstance = 1;
-
             try
             {
 
-                return lInstance;
+                return 1;
             }
 
             catch (Exception ex)
@@ -542,13 +514,10 @@ namespace cmpaupossch_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lInstance = 1;
-
             try
             {
 
-                lInstance = 1; // no of instances
-                return lInstance;
+                return 1;
             }
 
             catch (Exception ex)
@@ -561,13 +530,10 @@ namespace cmpaupossch_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long lInstance = 1;
-
             try
             {
 
-                lInstance = 1; // no of instances
-                return lInstance;
+                return 1;
             }
 
             catch (Exception ex)
@@ -596,11 +562,9 @@ namespace cmpaupossch_
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             // Null is returned for every variable name.
-            IGlobalVariable IgloVariable = default(IGlobalVariable);
-
             try
             {
-                return IgloVariable;
+                return null;
             }
 
             catch (Exception ex)
@@ -1043,13 +1007,9 @@ namespace cmpaupossch_
         public string GetDisplayURL_Start(ref string sTabName)
         {
             // An empty URL is returned whatever sTabName is.
-            string sTabURL = "";
-
             try
             {
-                sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -1062,13 +1022,9 @@ namespace cmpaupossch_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sTabURL = "";
-
             try
             {
-                sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -1081,13 +1037,9 @@ namespace cmpaupossch_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sTabURL = "";
-
             try
             {
-                sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
 
             catch (Exception exx)
