@@ -28,9 +28,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -53,9 +51,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -102,9 +98,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IGlobalVariable uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception VIex)
             {
@@ -245,9 +239,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -696,9 +688,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -712,9 +702,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -732,9 +720,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -748,9 +734,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -768,9 +752,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -783,9 +765,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IControl uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception GCex)
             {
@@ -803,9 +783,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -817,9 +795,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -834,9 +810,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -848,9 +822,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -865,9 +837,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -879,9 +849,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string uValue = "";
-
-                return uValue;
+                return "";
             }
             catch (Exception GDex)
             {
@@ -1056,9 +1024,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IGlobalVariable uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception VIex)
             {
@@ -1072,9 +1038,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                IGlobalVariable uObject = null;
-
-                return uObject;
+                return null;
             }
             catch (Exception VIex)
             {
@@ -1716,9 +1680,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1730,9 +1692,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1744,9 +1704,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1758,9 +1716,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1776,9 +1732,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1790,9 +1744,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                Object objRetValue = null;
-
-                return objRetValue;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1983,9 +1935,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1997,9 +1947,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -2011,9 +1959,7 @@ namespace cmpvwpossch_
         {
             try
             {
-                string sTabURL = "";
-
-                return sTabURL;
+                return "";
             }
             catch (Exception Ex)
             {

@@ -33,11 +33,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 			{
 				// Returns null for every control id, so the host falls back to its own lookup, or
 				// finds no control if it has none.
-				IControl ctrl=null;
-				
-				
-				
-				return ctrl;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -59,10 +55,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 			{
 				// An empty string, not null, is returned for every link, data item and instance
 				// number.
-				string sRetVal = "";
-				
-
-				return sRetVal;
+				return "";
 			}
 			catch( Exception exx )
 			{
@@ -170,12 +163,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 			try
 			{
 				// One is the default count, not a looked-up value.
-				long nRetVal = 1;
-				
-				
-				
-				
-				return nRetVal;
+				return 1;
 			}
 			catch( Exception exx )
 			{
@@ -311,9 +299,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sDisplayURL = "";
-				
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -360,9 +346,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 			{
 				// The value is boxed as object. A caller casting it to anything other than bool
 				// will fail.
-				object oContextValue = true;
-				
-				return oContextValue;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -884,9 +868,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -903,9 +885,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -923,10 +903,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -943,9 +920,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -962,9 +937,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -979,9 +952,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-				string sRetVal = "";
-				
-				return sRetVal;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -1000,9 +971,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-                
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -1018,9 +987,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-                
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -1037,9 +1004,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -1055,9 +1020,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-                
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -1073,9 +1036,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-                
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -1090,9 +1051,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                long nRetVal = 1;
-                
-				return nRetVal;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -1972,9 +1931,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1990,9 +1947,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -2009,9 +1964,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -2027,9 +1980,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -2046,9 +1997,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -2064,9 +2013,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                object oContextValue = null;
-                
-				return oContextValue;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -2339,9 +2286,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                string sDisplayURL = "";
-                
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -2357,9 +2302,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                string sDisplayURL = "";
-                
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -2375,9 +2318,7 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 		{
 			try
 			{
-                string sDisplayURL = "";
-                
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception e)
 			{
