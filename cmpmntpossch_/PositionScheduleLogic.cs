@@ -71,10 +71,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -499,10 +497,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Unlike most hooks in this class, the PerformTask_* hooks report a failure by
                 // returning false after logging, and do not rethrow. The caller is left to decide
                 // whether the task stops.
@@ -531,10 +527,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -558,10 +552,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -587,10 +579,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -616,10 +606,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception ex) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, ex.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -642,10 +630,8 @@ namespace cmpmntpossch_ {
                 return true;
             }
             catch (System.Exception exx) {
-                string sErrorID = "ILBO0009";
-                string sMethod = "cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
-                    "\", sEventDetails = \"" + sEventDetails + "\")";
-                this.FillMessageObject(sMethod, sErrorID, exx.Message);
+                this.FillMessageObject("cmpmntposschdtadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
