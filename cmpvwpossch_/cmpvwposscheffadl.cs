@@ -2025,12 +2025,12 @@ namespace cmpvwpossch_
                 // the session is null, or the "SessionManager" entry is missing or of another
                 // type, this line throws. The empty catch below then drops the message and nothing
                 // is recorded.
-                ISessionManager uSOB = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msg = uSOB.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments go in the order: error code, error text, method label, an empty
                 // fourth value, and "5". The shown code gives no meaning for "5". Keep it
                 // unchanged so these entries match the other messages this screen adds.
-                msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
             catch (Exception)

@@ -2402,11 +2402,11 @@ public class cmpvwposschent : IILBO , IContext,IIlboCallOut
 			{
 				// Throws, and so is caught below, when HttpContext.Current or its Session is null,
 				// or when the stored object does not implement ISessionManager.
-				ISessionManager isessionmanager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage messagemanager = (IMessage)isessionmanager.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// String.Empty is passed for the fourth argument, so every message from this class
 				// carries an empty value there.
-				messagemanager.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
 			
 			}
 			catch (Exception)
