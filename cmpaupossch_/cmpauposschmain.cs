@@ -1112,7 +1112,7 @@ namespace cmpaupossch_
             // nothing is recorded.
             try
             {
-                //Get the SessionMananger object stored in the Session
+                //Get the SessionManager object stored in the Session
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 //Get the MessageObject object to add string messages.
                 IMessage IMsg = ISManager.GetMessageObject();

@@ -907,7 +907,7 @@ namespace cmpmntpossch_ {
 
 
         /// <summary>
-        /// to implement an errror handler when an exception occurs during the process of SetContextValue function
+        /// to implement an error handler when an exception occurs during the process of SetContextValue function
         /// </summary>
         /// <param name="sContextName"></param>
         /// <param name="sContextValue"></param>
