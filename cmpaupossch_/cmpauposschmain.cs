@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Collections;
-using System.Linq;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;

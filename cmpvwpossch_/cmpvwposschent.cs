@@ -9,7 +9,6 @@ using System.Web;
 
 using Ramco.VW.RT.State;
 
-			using System.Xml.Serialization;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cmpvwpossch_
