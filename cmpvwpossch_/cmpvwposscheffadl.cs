@@ -15,7 +15,7 @@ namespace cmpvwpossch_
     /// here returns its neutral value (true, null, an empty string or 1) and does nothing else, so
     /// the host's default behaviour runs unchanged. Most hooks come in two overloads, one taking a
     /// Dictionary context and one taking a Hashtable context. Any logic added to one overload must
-    /// also be added to the other, because the shown code does not show which one the host calls.
+    /// also be added to the other, because which one the host calls depends on its context type.
     /// </summary>
     public class cmpvwposscheffadl : IILBO, IContext, IIlboCallOut
     {
@@ -2028,8 +2028,8 @@ namespace cmpvwpossch_
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments go in the order: error code, error text, method label, an empty
-                // fourth value, and "5". The shown code gives no meaning for "5". Keep it
-                // unchanged so these entries match the other messages this screen adds.
+                // fourth value, and "5". Keep "5" unchanged so these entries match the other
+                // messages this screen adds.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
